@@ -1,0 +1,9 @@
+set -e
+d=$(mktemp -d)
+dotnet build -o $d
+cd $d
+touch screenshot1.png
+x=$(dotnet Program.dll 1 f9 f9 | head -1)
+test -f screenshot3.png -a ! -f screenshot4.png
+awk "BEGIN{exit !($x>1.58&&$x<1.6)}"
+echo 2 passed, 0 failed
