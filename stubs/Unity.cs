@@ -2,13 +2,7 @@
 using System.Reflection;
 
 namespace UnityEngine {
-	public struct Vector3 {
-		public float x, y, z;
-		public Vector3(float x, float y, float z) {
-			this.x = x;
-			this.y = y;
-			this.z = z;
-		}
+	public record struct Vector3(float x, float y, float z) {
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) {
 			return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
 		}
