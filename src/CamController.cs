@@ -13,6 +13,6 @@ public class CamController : MonoBehaviour
     }
     public void SetCamOffsetFactor(string offset)
     {
-        camOffsetFactor = float.Parse(offset);
+        camOffsetFactor = float.Parse(offset, System.Globalization.CultureInfo.InvariantCulture);
     }
 }
